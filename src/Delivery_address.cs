@@ -385,7 +385,7 @@ namespace Bestellsoftware
                 MessageBox.Show(string.Format("An error occurred: {0}", exc.Message));
             }
         }
-        private void get_SQL(DataTable _dt)
+        internal static void get_SQL(DataTable _dt)
         {
             string strConnString = null;
             strConnString = tf_settings.sql.connection_string;

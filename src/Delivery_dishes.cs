@@ -396,8 +396,8 @@ namespace Bestellsoftware
 
         private void change_side_dish(int _dish, string _variant)
         {
-            // The dish index and category name go to SideDishChanges through its constructor.
-            SideDishChanges form = new SideDishChanges(_dish, _variant);
+            // The dish index and category name go to Side_Dish_Setting through its constructor.
+            Side_Dish_Setting form = new Side_Dish_Setting(_dish, _variant);
             form.Show();
         }
 
@@ -510,6 +510,8 @@ namespace Bestellsoftware
 
                     Label tb_price= pnl.Controls[2] as Label;
                     tb_price.Text = string.Format(Main.Instance.cultureInfo, "{0:C}", tf_settings.dish_data.starters[i - 1].price);
+                    tf_settings.order[tf_local.order_number].starters[i - 1].name = tf_settings.dish_data.starters[i - 1].name;
+                    tf_settings.order[tf_local.order_number].starters[i - 1].price = tf_settings.dish_data.starters[i - 1].price;
                 }
                 // show_id sets the display position among the starter panels, and hidden panels
                 // are reordered too. The listing and price total still go by array index, not by
@@ -610,6 +612,8 @@ namespace Bestellsoftware
 
                     Label tb_price = pnl.Controls[2] as Label;
                     tb_price.Text = string.Format(Main.Instance.cultureInfo, "{0:C}", tf_settings.dish_data.main[i - 1].price);
+                    tf_settings.order[tf_local.order_number].main[i - 1].name = tf_settings.dish_data.main[i - 1].name;
+                    tf_settings.order[tf_local.order_number].main[i - 1].price = tf_settings.dish_data.main[i - 1].price;
                 }
                 flp_main.Controls.SetChildIndex(pnl, tf_settings.dish_data.main[i - 1].show_id);
             }
@@ -709,6 +713,8 @@ namespace Bestellsoftware
 
                     Label tb_price= pnl.Controls[2] as Label;
                     tb_price.Text = string.Format(Main.Instance.cultureInfo, "{0:C}", tf_settings.dish_data.dessert[i - 1].price);
+                    tf_settings.order[tf_local.order_number].dessert[i - 1].name = tf_settings.dish_data.dessert[i - 1].name;
+                    tf_settings.order[tf_local.order_number].dessert[i - 1].price = tf_settings.dish_data.dessert[i - 1].price;
                 }
                 flp_dessert.Controls.SetChildIndex(pnl, tf_settings.dish_data.dessert[i - 1].show_id);
             }
@@ -806,6 +812,8 @@ namespace Bestellsoftware
 
                     Label tb_price= pnl.Controls[2] as Label;
                     tb_price.Text = string.Format(Main.Instance.cultureInfo, "{0:C}", tf_settings.dish_data.sauce[i - 1].price);
+                    tf_settings.order[tf_local.order_number].sauce[i - 1].name = tf_settings.dish_data.sauce[i - 1].name;
+                    tf_settings.order[tf_local.order_number].sauce[i - 1].price = tf_settings.dish_data.sauce[i - 1].price;
                 }
                 flp_sauce.Controls.SetChildIndex(pnl, tf_settings.dish_data.sauce[i - 1].show_id);
             }
