@@ -102,7 +102,9 @@ namespace Bestellsoftware
         {
             string path = $@"c:\Elmeza\Bestellsoftware\config.xml";
 
-            if (!System.IO.File.Exists(path))
+            // Mono's MONO_IOMAP maps the backslashes in GetDirectoryName and GetFileName, but not
+            // in File.Exists, so the path is checked as rebuilt from those parts.
+            if (!System.IO.File.Exists(Path.Combine(Path.GetDirectoryName(path), Path.GetFileName(path))))
             {
                 // On first run this writes the current in-memory settings, so the read below
                 // always finds a file.

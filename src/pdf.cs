@@ -15,7 +15,8 @@ namespace Bestellsoftware
             order_data order = tf_settings.order[tf_local.order_number];
             // The same folder that Delivery_dishes opens and prints.
             string path = string.Format("C:\\Elmeza\\Bestellsoftware\\Bestellungen\\{0}\\NR.{1}", DateTime.Now.ToString("yyyy.MM.dd"), tf_local.order_number + 1);
-            Directory.CreateDirectory(path);
+            // GetDirectoryName, as in Export_Import, so that Mono's MONO_IOMAP maps the backslashes.
+            Directory.CreateDirectory(Path.GetDirectoryName(path + "\\PDF.pdf"));
 
             PdfDocument document = new PdfDocument();
             PdfPage page = document.AddPage();
