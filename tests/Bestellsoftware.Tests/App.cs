@@ -1,0 +1,119 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Bestellsoftware;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Bestellsoftware.Tests
+{
+    /// <summary>
+    /// Starts the program as Program.Main does, with the shipped sample settings, and reaches into
+    /// its forms the way a person's clicks would.
+    /// </summary>
+    static class App
+    {
+        public const string config = @"c:\Elmeza\Bestellsoftware\config.xml";
+
+        /// <param name="sample_settings">true: the shipped config.xml, false: none, null: the files left by the test before.</param>
+        public static Main start(bool? sample_settings = true)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Close();
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            // Mono's MONO_IOMAP puts c:\Elmeza\... into the folders c: or C: of the working folder.
+            if (sample_settings != null)
+            {
+                foreach (string drive in new[] { "c:", "C:" })
+                    if (Directory.Exists(drive)) Directory.Delete(drive, true);
+            }
+            if (sample_settings == true)
+            {
+                Directory.CreateDirectory("c:/Elmeza/Bestellsoftware");
+                File.WriteAllBytes(config, File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.xml")));
+            }
+            tf_local.order_number = 0;
+            tf_settings.order = order_data.create(tf_sizes.order);
+            Settings.Instance.changed = false;
+
+            Main main = new Main();
+            main.Show();
+            main.myData.sql.connection_string = connection_string;
+            return main;
+        }
+
+        public static string connection_string => string.Format(
+            "Data Source=127.0.0.1,{0};Initial Catalog=Bestellsoftware;User ID=test;Password=test",
+            Environment.GetEnvironmentVariable("BESTELLSOFTWARE_SQL_PORT") ?? "14330");
+
+        public static T field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        public static object call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+
+        public static T find<T>(Control parent, string name) where T : Control =>
+            (T)parent.Controls.Find(name, true).First();
+
+        public static Form child(Main main) => field<Form>(main, "activeForm");
+
+        public static T open<T>() where T : Form => Application.OpenForms.OfType<T>().Last();
+
+        /// <summary>
+        /// Opens the dishes step as the address step's "Weiter" leaves Main.
+        /// </summary>
+        public static Delivery_dishes dishes(Main main)
+        {
+            main.delivery_data = true;
+            main.btn_dishes.Enabled = true;
+            main.btn_dishes.PerformClick();
+            return (Delivery_dishes)child(main);
+        }
+
+        /// <summary>
+        /// Shows a category's tab, as a person does before clicking a button on it.
+        /// </summary>
+        public static void tab(Delivery_dishes form, string page) =>
+            find<TabControl>(form, "tabControl1").SelectedTab = find<TabPage>(form, page);
+
+        public static void quantity(Delivery_dishes form, string panel, int number) =>
+            ((ComboBox)find<Panel>(form, panel).Controls[0]).SelectedIndex = number;
+
+        public static string[] listing(Delivery_dishes form) =>
+            find<ListBox>(form, "lb_bestellung_anzeige_01").Items.Cast<string>().ToArray();
+
+        /// <summary>
+        /// Answers the next message box with the given button, as a person would.
+        /// </summary>
+        public static void answer_message_box(DialogResult answer)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box == null) return;
+                timer.Stop();
+                box.DialogResult = answer;
+            };
+            timer.Start();
+        }
+
+        public static string pdf_text(string path)
+        {
+            string copy = Path.GetTempFileName();
+            File.WriteAllBytes(copy, File.ReadAllBytes(path));
+            Process process = Process.Start(new ProcessStartInfo("pdftotext", "-layout " + copy + " -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string text = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            File.Delete(copy);
+            return text;
+        }
+    }
+}
