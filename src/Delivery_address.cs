@@ -306,12 +306,16 @@ namespace Bestellsoftware
             populateListView(dv);
 
             ListView.ListViewItemCollection allItems = listView1.Items;
-            ListViewItem lvItem = allItems[allItems.Count - 1];
-            lvItem.EnsureVisible();
 
-            // The new ID is the last row's ID plus one, so a last ID of 41 gives 42. With an empty
-            // list, the index above is -1 and throws.
-            int n_new = (Convert.ToInt32(lvItem.SubItems[5].Text)) + 1;
+            // The new ID is the last row's ID plus one, so a last ID of 41 gives 42. The first
+            // customer of an empty table gets ID 1.
+            int n_new = 1;
+            if (allItems.Count > 0)
+            {
+                ListViewItem lvItem = allItems[allItems.Count - 1];
+                lvItem.EnsureVisible();
+                n_new = (Convert.ToInt32(lvItem.SubItems[5].Text)) + 1;
+            }
             
             string strConnString = null;
             strConnString = tf_settings.sql.connection_string;

@@ -53,6 +53,54 @@ namespace Bestellsoftware.Tests
             "Data Source=127.0.0.1,{0};Initial Catalog=Bestellsoftware;User ID=test;Password=test",
             Environment.GetEnvironmentVariable("BESTELLSOFTWARE_SQL_PORT") ?? "14330");
 
+        /// <summary>
+        /// Replaces the stored customers with these rows (name, street, number, city, phone, note),
+        /// with the IDs 10, 11, ...
+        /// </summary>
+        public static void customers(params string[][] rows)
+        {
+            using (SqlConnection conn = new SqlConnection(connection_string))
+            {
+                conn.Open();
+                new SqlCommand("DELETE FROM [Bestellsoftware].[dbo].[Kunden]", conn).ExecuteNonQuery();
+                for (int i = 0; i < rows.Length; i++)
+                {
+                    SqlCommand insert = new SqlCommand("INSERT INTO [Bestellsoftware].[dbo].[Kunden] VALUES(@Name,@Straße,@Hausnummer,@Ort,@Telefonnummer,@ID,@Sonstiges)", conn);
+                    string[] names = { "@Name", "@Straße", "@Hausnummer", "@Ort", "@Telefonnummer", "@Sonstiges" };
+                    for (int c = 0; c < names.Length; c++) insert.Parameters.Add(names[c], SqlDbType.VarChar).Value = rows[i][c];
+                    insert.Parameters.Add("@ID", SqlDbType.Int).Value = 10 + i;
+                    insert.ExecuteNonQuery();
+                }
+            }
+        }
+
+        public static DataTable stored_customers()
+        {
+            DataTable table = new DataTable();
+            Main.Instance.getData(table);
+            return table;
+        }
+
+        /// <summary>
+        /// Opens the address step with Main's "Lieferung" button.
+        /// </summary>
+        public static Delivery_address address(Main main)
+        {
+            field<Button>(main, "btn_delivery").PerformClick();
+            return (Delivery_address)child(main);
+        }
+
+        public static void click_row(Delivery_address form, int row)
+        {
+            ListView list = field<ListView>(form, "listView1");
+            list.Items[row].Selected = true;
+            System.Drawing.Rectangle bounds = list.Items[row].Bounds;
+            call(list, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, bounds.X + 5, bounds.Y + bounds.Height / 2, 0));
+        }
+
+        public static string[] names(Delivery_address form) =>
+            field<ListView>(form, "listView1").Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
+
         public static T field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
