@@ -475,6 +475,9 @@ namespace Bestellsoftware
             // row's values fill the fields.
             Console.WriteLine($"Bearbeiten {listView1.SelectedItems[0]}");
             ListViewItem item = listView1.SelectedItems[0];
+            // edit_SQL stores the note box too, so it shows the row's note. This comes first,
+            // because loadDataTo_tb refilters the list and so clears the selection.
+            SonstigesAnzeigen_Click(sender, e);
             loadDataTo_tb(item);
         }
         private void SQLlöschen_Click(object sender, EventArgs e)

@@ -87,18 +87,17 @@ namespace Bestellsoftware.Tests
         {
             App.customers(meier, mueller);
             Delivery_address form = App.address(App.start());
-            ContextMenu menu = App.field<ContextMenu>(form, "cm");
 
-            App.click_row(form, 0);
-            menu.MenuItems[0].PerformClick();
+            App.right_click_row(form, 0, 0);
             Assert.Equal("Ringstraße", App.field<TextBox>(form, "tb_street").Text);
+            Assert.Equal("Hinterhaus", App.field<RichTextBox>(form, "rtb_sonstiges").Text);
             App.field<TextBox>(form, "tb_street").Text = "Ringstraße 2. Stock";
             App.field<Button>(form, "btn_edit").PerformClick();
-            Assert.Equal("Ringstraße 2. Stock", App.stored_customers().Rows[0]["Straße"]);
+            Assert.Equal(new object[] { "Meier", "Ringstraße 2. Stock", "Hinterhaus" },
+                new[] { "Name", "Straße", "Sonstiges" }.Select(c => App.stored_customers().Rows[0][c]));
             Assert.Equal(2, App.names(form).Length);
 
-            App.click_row(form, 1);
-            menu.MenuItems[0].PerformClick();
+            App.right_click_row(form, 1, 0);
             App.field<TextBox>(form, "tb_name").Text = "Müller-Lüdenscheidt";
             App.field<Button>(form, "btn_edit_cancel").PerformClick();
             Assert.Equal("Müller", App.stored_customers().Rows[1]["Name"]);
@@ -111,9 +110,8 @@ namespace Bestellsoftware.Tests
             App.customers(meier, mueller, schmidt);
             Delivery_address form = App.address(App.start());
 
-            App.click_row(form, 1);
             App.answer_message_box(DialogResult.Yes);
-            App.field<ContextMenu>(form, "cm").MenuItems[1].PerformClick();
+            App.right_click_row(form, 1, 1);
 
             Assert.Equal(new[] { "Meier", "Schmidt" }, App.names(form));
             Assert.Equal(new[] { "Meier", "Schmidt" }, App.stored_customers().Rows.Cast<DataRow>().Select(r => r["Name"]));

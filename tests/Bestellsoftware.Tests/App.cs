@@ -90,12 +90,31 @@ namespace Bestellsoftware.Tests
             return (Delivery_address)child(main);
         }
 
-        public static void click_row(Delivery_address form, int row)
+        public static void click_row(Delivery_address form, int row, MouseButtons button = MouseButtons.Left)
         {
             ListView list = field<ListView>(form, "listView1");
             list.Items[row].Selected = true;
             System.Drawing.Rectangle bounds = list.Items[row].Bounds;
-            call(list, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, bounds.X + 5, bounds.Y + bounds.Height / 2, 0));
+            call(list, "OnMouseClick", new MouseEventArgs(button, 1, bounds.X + 5, bounds.Y + bounds.Height / 2, 0));
+        }
+
+        /// <summary>
+        /// Right-clicks a row and chooses an item of the menu that Mono's ContextMenu.Show waits on.
+        /// </summary>
+        public static void right_click_row(Delivery_address form, int row, int item)
+        {
+            ContextMenu menu = field<ContextMenu>(form, "cm");
+            // Mono's menu loop runs no timers, but it does run what BeginInvoke posts.
+            new Thread(() =>
+            {
+                Thread.Sleep(200);
+                form.BeginInvoke((Action)(() =>
+                {
+                    call(menu, "Hide");
+                    menu.MenuItems[item].PerformClick();
+                }));
+            }).Start();
+            click_row(form, row, MouseButtons.Right);
         }
 
         public static string[] names(Delivery_address form) =>
