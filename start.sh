@@ -7,6 +7,7 @@ cd "$(dirname "$0")"
 ./install.sh
 dotnet build src -nologo -v q
 dotnet build stubs/SqlServer -nologo -v q
+dotnet build stubs/BonPrinter -nologo -v q
 
 mkdir -p run/c:/Elmeza/Bestellsoftware
 [ -e run/c:/Elmeza/Bestellsoftware/config.xml ] || cp src/config.xml run/c:/Elmeza/Bestellsoftware/config.xml
@@ -14,6 +15,8 @@ mkdir -p run/c:/Elmeza/Bestellsoftware
 pids=()
 trap 'kill "${pids[@]}" 2>/dev/null || true' EXIT
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll run/kunden.db src/schema.sql 1433 &
+pids+=($!)
+dotnet stubs/BonPrinter/bin/Debug/net10.0/BonPrinter.dll run/bons 9100 &
 pids+=($!)
 for _ in $(seq 50); do
   (echo >/dev/tcp/127.0.0.1/1433) 2>/dev/null && break

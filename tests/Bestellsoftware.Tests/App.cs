@@ -46,6 +46,8 @@ namespace Bestellsoftware.Tests
             Main main = new Main();
             main.Show();
             main.myData.sql.connection_string = connection_string;
+            // The slip test listens itself and turns the receipt printer on.
+            main.myData.printer_bon.enabled = false;
             return main;
         }
 

@@ -1,6 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -133,6 +138,44 @@ namespace Bestellsoftware.Tests
             Assert.False(main.delivery_data);
             Assert.False(main.btn_dishes.Enabled);
             Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void a_finished_order_sends_one_slip_to_the_receipt_printer()
+        {
+            TcpListener printer = new TcpListener(IPAddress.Loopback, 0);
+            printer.Start();
+            Task<byte[]> slip = Task.Run(() =>
+            {
+                using (TcpClient client = printer.AcceptTcpClient())
+                using (MemoryStream bytes = new MemoryStream())
+                {
+                    client.GetStream().CopyTo(bytes);
+                    return bytes.ToArray();
+                }
+            });
+            Main main = App.start();
+            main.myData.printer_bon.enabled = true;
+            main.myData.printer_bon.port = ((IPEndPoint)printer.LocalEndpoint).Port;
+            tf_local.order_number = 2;
+            tf_settings.order[2].customer.name = "Erika Müller";
+            main.lbl_art.Text = "Art: Abholen";
+            main.lbl_time.Text = "Uhrzeit: 18:45";
+            Delivery_dishes form = App.dishes(main);
+            App.quantity(form, "pnl_starter_2", 1);
+
+            App.find<Button>(form, "btn_test_02").PerformClick();
+
+            Assert.True(slip.Wait(5000));
+            string text = Encoding.UTF8.GetString(slip.Result);
+            Assert.Contains("Ausser Haus", text);
+            Assert.Contains("Nr: 3", text);
+            Assert.Contains("Name: Erika Müller", text);
+            Assert.Contains("Abholen" + Environment.NewLine + "18:45", text);
+            Assert.Equal(new byte[] { 0x1B, 0x69 }, slip.Result.Skip(slip.Result.Length - 2));
+            Thread.Sleep(200);
+            Assert.False(printer.Pending());
+            printer.Stop();
         }
 
         [Fact]
