@@ -155,6 +155,18 @@ namespace Bestellsoftware.Tests
         public static void quantity(Delivery_dishes form, string panel, int number) =>
             ((ComboBox)find<Panel>(form, panel).Controls[0]).SelectedIndex = number;
 
+        /// <summary>
+        /// Opens Side_Dish_Setting with the "Beilage" button of a dish row on the shown tab.
+        /// </summary>
+        public static Side_Dish_Setting side_dish_setting(Delivery_dishes form, string panel)
+        {
+            ((Button)find<Panel>(form, panel).Controls[4]).PerformClick();
+            return open<Side_Dish_Setting>();
+        }
+
+        public static void tick(Side_Dish_Setting setting, int row) =>
+            call(find<Panel>(setting, "pnl_side_dish_" + row).Controls[2], "OnClick", EventArgs.Empty);
+
         public static string[] listing(Delivery_dishes form) =>
             find<ListBox>(form, "lb_bestellung_anzeige_01").Items.Cast<string>().ToArray();
 

@@ -186,32 +186,24 @@ namespace Bestellsoftware.Tests
             App.tab(form, "tp_main");
             App.quantity(form, "pnl_main_1", 1);
 
-            Side_Dish_Setting setting = open_side_dish_setting(form);
-            tick(setting, 2);
+            Side_Dish_Setting setting = App.side_dish_setting(form, "pnl_main_1");
+            App.tick(setting, 2);
             Assert.Equal(new[] { false, true, false }, boxes(setting).Take(3).Select(b => b.Checked));
             App.field<Button>(setting, "btn_save").PerformClick();
             Assert.Equal("Bratkartoffeln", main.myData.dish_data.main[0].default_side_dish);
 
-            setting = open_side_dish_setting(form);
-            tick(setting, 2);
+            setting = App.side_dish_setting(form, "pnl_main_1");
+            App.tick(setting, 2);
             App.field<Button>(setting, "btn_cancel").PerformClick();
             Assert.Equal("Bratkartoffeln", main.myData.dish_data.main[0].default_side_dish);
 
-            setting = open_side_dish_setting(form);
-            tick(setting, 2);
+            setting = App.side_dish_setting(form, "pnl_main_1");
+            App.tick(setting, 2);
             App.field<Button>(setting, "btn_save").PerformClick();
             Assert.Equal(tf_declarations.NO_SIDE_DISH, main.myData.dish_data.main[0].default_side_dish);
         }
 
-        static Side_Dish_Setting open_side_dish_setting(Delivery_dishes form)
-        {
-            ((Button)App.find<Panel>(form, "pnl_main_1").Controls[4]).PerformClick();
-            return App.open<Side_Dish_Setting>();
-        }
-
         static CheckBox[] boxes(Side_Dish_Setting setting) =>
             Enumerable.Range(1, tf_sizes.side_dish).Select(i => (CheckBox)App.find<Panel>(setting, "pnl_side_dish_" + i).Controls[2]).ToArray();
-
-        static void tick(Side_Dish_Setting setting, int row) => App.call(boxes(setting)[row - 1], "OnClick", EventArgs.Empty);
     }
 }

@@ -27,9 +27,8 @@ namespace Bestellsoftware.Tests
             Delivery_dishes form = App.dishes(main);
             App.tab(form, "tp_main");
             App.quantity(form, "pnl_main_5", 1);
-            ((Button)App.find<Panel>(form, "pnl_main_5").Controls[4]).PerformClick();
-            Side_Dish_Setting setting = App.open<Side_Dish_Setting>();
-            App.call(App.find<Panel>(setting, "pnl_side_dish_6").Controls[2], "OnClick", System.EventArgs.Empty);
+            Side_Dish_Setting setting = App.side_dish_setting(form, "pnl_main_5");
+            App.tick(setting, 6);
             App.field<Button>(setting, "btn_save").PerformClick();
             main.Close();
 
