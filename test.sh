@@ -15,6 +15,10 @@ display=99
 while [ -e "/tmp/.X$display-lock" ]; do display=$((display + 1)); done
 Xvfb ":$display" -screen 0 1920x1080x24 >"$work/xvfb.log" 2>&1 &
 pids+=($!)
+for _ in $(seq 50); do
+  [ -e "/tmp/.X11-unix/X$display" ] && break
+  sleep 0.2
+done
 
 export BESTELLSOFTWARE_SQL_PORT=${BESTELLSOFTWARE_SQL_PORT:-14330}
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll "$work/test.db" src/schema.sql "$BESTELLSOFTWARE_SQL_PORT" &
@@ -25,4 +29,5 @@ for _ in $(seq 50); do
 done
 
 export DISPLAY=":$display" MONO_IOMAP=all
-dotnet test tests/Bestellsoftware.Tests -nologo "$@"
+# A message box that nobody answers would hold a test forever.
+timeout 1800 dotnet test tests/Bestellsoftware.Tests -nologo "$@"
