@@ -4,8 +4,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -145,15 +143,6 @@ namespace Bestellsoftware.Tests
         {
             TcpListener printer = new TcpListener(IPAddress.Loopback, 0);
             printer.Start();
-            Task<byte[]> slip = Task.Run(() =>
-            {
-                using (TcpClient client = printer.AcceptTcpClient())
-                using (MemoryStream bytes = new MemoryStream())
-                {
-                    client.GetStream().CopyTo(bytes);
-                    return bytes.ToArray();
-                }
-            });
             Main main = App.start();
             main.myData.printer_bon.enabled = true;
             main.myData.printer_bon.port = ((IPEndPoint)printer.LocalEndpoint).Port;
@@ -166,14 +155,20 @@ namespace Bestellsoftware.Tests
 
             App.find<Button>(form, "btn_test_02").PerformClick();
 
-            Assert.True(slip.Wait(5000));
-            string text = Encoding.UTF8.GetString(slip.Result);
+            // The slip waits in the listener's backlog and the socket's buffer.
+            byte[] slip;
+            using (TcpClient client = printer.AcceptTcpClient())
+            using (MemoryStream bytes = new MemoryStream())
+            {
+                client.GetStream().CopyTo(bytes);
+                slip = bytes.ToArray();
+            }
+            string text = Encoding.UTF8.GetString(slip);
             Assert.Contains("Ausser Haus", text);
             Assert.Contains("Nr: 3", text);
             Assert.Contains("Name: Erika Müller", text);
             Assert.Contains("Abholen" + Environment.NewLine + "18:45", text);
-            Assert.Equal(new byte[] { 0x1B, 0x69 }, slip.Result.Skip(slip.Result.Length - 2));
-            Thread.Sleep(200);
+            Assert.Equal(new byte[] { 0x1B, 0x69 }, slip.Skip(slip.Length - 2));
             Assert.False(printer.Pending());
             printer.Stop();
         }
