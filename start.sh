@@ -10,6 +10,8 @@ dotnet build stubs/SqlServer -nologo -v q
 dotnet build stubs/BonPrinter -nologo -v q
 
 mkdir -p run/c:/Elmeza/Bestellsoftware
+# The program names its folder both c:\ and C:\, one folder on Windows: here run/C: is a link to run/c:.
+[ -L run/C: ] || ln -sT c: run/C:
 [ -e run/c:/Elmeza/Bestellsoftware/config.xml ] || cp src/config.xml run/c:/Elmeza/Bestellsoftware/config.xml
 
 pids=()

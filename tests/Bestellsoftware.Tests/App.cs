@@ -28,11 +28,13 @@ namespace Bestellsoftware.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Close();
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            // Mono's MONO_IOMAP puts c:\Elmeza\... into the folders c: or C: of the working folder.
+            // Mono's MONO_IOMAP puts c:\Elmeza\... and C:\Elmeza\... into the folders c: and C: of the
+            // working folder: C: is a link to c:, as start.sh makes it, so that both are one folder.
             if (sample_settings != null)
             {
-                foreach (string drive in new[] { "c:", "C:" })
-                    if (Directory.Exists(drive)) Directory.Delete(drive, true);
+                if (Directory.Exists("c:")) Directory.Delete("c:", true);
+                Directory.CreateDirectory("c:");
+                Process.Start("sh", "-c \"rm -rf C: && ln -s c: C:\"").WaitForExit();
             }
             if (sample_settings == true)
             {

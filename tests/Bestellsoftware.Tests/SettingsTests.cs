@@ -24,7 +24,11 @@ namespace Bestellsoftware.Tests
         public void changed_settings_are_written_when_main_closes_and_load_at_the_next_start()
         {
             Main main = App.start();
+            // A finished order makes the PDF folder C:\Elmeza\Bestellsoftware\Bestellungen.
             Delivery_dishes form = App.dishes(main);
+            App.quantity(form, "pnl_starter_1", 1);
+            App.find<Button>(form, "btn_test_02").PerformClick();
+            form = App.dishes(main);
             App.tab(form, "tp_main");
             App.quantity(form, "pnl_main_5", 1);
             Side_Dish_Setting setting = App.side_dish_setting(form, "pnl_main_5");
