@@ -444,10 +444,9 @@ namespace Bestellsoftware
 
                 if (info.Item != null)
                 {
-                    ListViewItem item = listView1.SelectedItems[0];
+                    ListViewItem item = info.Item;
                     info.Item.Selected = true;
-                    // selected_col takes the ID from SubItems[5] of the row selected when the
-                    // click is handled.
+                    // selected_col takes the ID from SubItems[5] of the clicked row.
                     selected_col = Convert.ToInt32(item.SubItems[5].Text);
                     cm.Show(this.listView1, e.Location);
                 }
@@ -457,7 +456,7 @@ namespace Bestellsoftware
                 ListViewHitTestInfo info = listView1.HitTest(e.X, e.Y);
                 if (info.Item != null)
                 {
-                    ListViewItem item = listView1.SelectedItems[0];
+                    ListViewItem item = info.Item;
                     info.Item.Selected = true;
                     selected_col = Convert.ToInt32(item.SubItems[5].Text);
                     // A left click loads the row into Main's address panel and shows its note,
@@ -902,6 +901,7 @@ namespace Bestellsoftware
             this.listView1.FullRowSelect = true;
             this.listView1.HideSelection = false;
             this.listView1.Location = new System.Drawing.Point(513, 30);
+            this.listView1.MultiSelect = false;
             this.listView1.Name = "listView1";
             this.listView1.Size = new System.Drawing.Size(1086, 706);
             this.listView1.TabIndex = 26;

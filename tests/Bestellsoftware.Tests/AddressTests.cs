@@ -49,7 +49,10 @@ namespace Bestellsoftware.Tests
             Main main = App.start();
             Delivery_address form = App.address(main);
 
+            App.click_row(form, 0);
+            // A ctrl-click on another row, and one that takes the row out of the selection.
             App.click_row(form, 1);
+            App.click_row(form, 1, select: false);
 
             Assert.Equal(new[] { "Name: Müller", "Straße: Hauptstraße", "Hausnummer: 3a", "Ort: Köln", "Telefonnummer: 0221 222" },
                 new[] { main.lbl_name, main.lbl_straße, main.lbl_hausnummer, main.lbl_ort, main.lbl_tel }.Select(l => l.Text));

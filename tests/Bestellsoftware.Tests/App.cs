@@ -94,10 +94,11 @@ namespace Bestellsoftware.Tests
             return (Delivery_address)child(main);
         }
 
-        public static void click_row(Delivery_address form, int row, MouseButtons button = MouseButtons.Left)
+        /// <param name="select">false: the click takes the row out of the selection, as a ctrl-click on a selected row does.</param>
+        public static void click_row(Delivery_address form, int row, MouseButtons button = MouseButtons.Left, bool select = true)
         {
             ListView list = field<ListView>(form, "listView1");
-            list.Items[row].Selected = true;
+            list.Items[row].Selected = select;
             System.Drawing.Rectangle bounds = list.Items[row].Bounds;
             call(list, "OnMouseClick", new MouseEventArgs(button, 1, bounds.X + 5, bounds.Y + bounds.Height / 2, 0));
         }
