@@ -248,7 +248,7 @@ namespace Bestellsoftware
         private void cmb_changed_starter(object sender, EventArgs e)
         {
             MyComboBox clickedComboBox = sender as MyComboBox;
-            tf_settings.order[tf_local.order_number].starters[clickedComboBox.number].number = Convert.ToInt32(clickedComboBox.Text);
+            tf_settings.order[tf_local.order_number].starters[clickedComboBox.number].number = int.TryParse(clickedComboBox.Text, out int quantity) ? quantity : 0;
             // The side-dish counts are rebuilt from scratch on every quantity change. Setting the
             // count to 0 therefore leaves every side-dish entry at 0.
             for (int i = 0; i < tf_sizes.side_dish; i++)
@@ -293,7 +293,7 @@ namespace Bestellsoftware
         private void cmb_changed_main(object sender, EventArgs e)
         {
             MyComboBox clickedComboBox = sender as MyComboBox;
-            tf_settings.order[tf_local.order_number].main[clickedComboBox.number].number = Convert.ToInt32(clickedComboBox.Text);
+            tf_settings.order[tf_local.order_number].main[clickedComboBox.number].number = int.TryParse(clickedComboBox.Text, out int quantity) ? quantity : 0;
             // As with starters, the default side dish takes the whole dish count and every other
             // side dish is cleared.
             for (int i = 0; i < tf_sizes.side_dish; i++)
@@ -330,14 +330,14 @@ namespace Bestellsoftware
         private void cmb_changed_dessert(object sender, EventArgs e)
         {
             MyComboBox clickedComboBox = sender as MyComboBox;
-            tf_settings.order[tf_local.order_number].dessert[clickedComboBox.number].number = Convert.ToInt32(clickedComboBox.Text);
+            tf_settings.order[tf_local.order_number].dessert[clickedComboBox.number].number = int.TryParse(clickedComboBox.Text, out int quantity) ? quantity : 0;
             update();
         }
 
         private void cmb_changed_sauce(object sender, EventArgs e)
         {
             MyComboBox clickedComboBox = sender as MyComboBox;
-            tf_settings.order[tf_local.order_number].sauce[clickedComboBox.number].number = Convert.ToInt32(clickedComboBox.Text);
+            tf_settings.order[tf_local.order_number].sauce[clickedComboBox.number].number = int.TryParse(clickedComboBox.Text, out int quantity) ? quantity : 0;
 
             update();
         }
@@ -345,7 +345,7 @@ namespace Bestellsoftware
         private void cmb_changed_extras(object sender, EventArgs e)
         {
             MyComboBox clickedComboBox = sender as MyComboBox;
-            tf_settings.order[tf_local.order_number].extras[clickedComboBox.number].number = Convert.ToInt32(clickedComboBox.Text);
+            tf_settings.order[tf_local.order_number].extras[clickedComboBox.number].number = int.TryParse(clickedComboBox.Text, out int quantity) ? quantity : 0;
 
             update();
         }

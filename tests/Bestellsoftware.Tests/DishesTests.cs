@@ -24,6 +24,10 @@ namespace Bestellsoftware.Tests
             Assert.Equal(new[] { "1 x Tomatensuppe", "2 x Schnitzel Wiener Art", "1 x Apfelstrudel" }, App.listing(form));
             Assert.Equal("Preis : 35,80 €", App.find<Label>(form, "lbl_preis").Text);
             Assert.Equal("Preis : 35,80 €", main.lbl_preis.Text);
+
+            // An emptied quantity box counts as 0.
+            App.find<Panel>(form, "pnl_main_1").Controls[0].Text = "";
+            Assert.Equal(new[] { "1 x Tomatensuppe", "1 x Apfelstrudel" }, App.listing(form));
         }
 
         [Fact]
