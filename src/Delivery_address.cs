@@ -337,8 +337,14 @@ namespace Bestellsoftware
             adap.InsertCommand.Parameters.Add("@Sonstiges", SqlDbType.VarChar).Value = rtb_sonstiges.Text;
 
             conn.Open();
-            adap.InsertCommand.ExecuteNonQuery();
-            conn.Close();
+            try
+            {
+                adap.InsertCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         private void edit_SQL(int id)
         {
@@ -362,8 +368,14 @@ namespace Bestellsoftware
             adap.InsertCommand.Parameters.Add("@ID", SqlDbType.Int).Value = id;
 
             conn.Open();
-            adap.InsertCommand.ExecuteNonQuery();
-            conn.Close();
+            try
+            {
+                adap.InsertCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         private void delete_SQL(int id)
         {

@@ -883,12 +883,12 @@ namespace Bestellsoftware
 
         void print_bon()
         {
+            TcpClient client = new TcpClient();
             try
             {
                 string ip = tf_settings.printer_bon.ip;
                 int port = tf_settings.printer_bon.port;
 
-                TcpClient client = new TcpClient();
                 client.Connect(ip, port);
                 // StreamWriter(Stream) writes UTF-8 without a byte order mark, so umlauts in names
                 // go out as two bytes each.
@@ -996,7 +996,11 @@ namespace Bestellsoftware
             { 
                 MessageBox.Show(ex.Message, "Error");
             }
-            
+            finally
+            {
+                // Closing the client closes its stream too, also when a write failed.
+                client.Close();
+            }
         }
 
         /// <summary>

@@ -48,9 +48,7 @@ namespace Bestellsoftware
 
             saveFile.Filter = "XML File|*.xml";
             saveFile.Title = "Export Configurations";
-            // If the dialog is cancelled, no file name is set, so OpenFile throws and the catch
-            // below handles it.
-            saveFile.ShowDialog();
+            if (saveFile.ShowDialog() != DialogResult.OK) return;
             try
             {
                 using (FileStream fs = (FileStream)saveFile.OpenFile())
@@ -60,9 +58,9 @@ namespace Bestellsoftware
                     writer.Serialize(fs, Main.Instance.myData);
                 }
             }
-            catch
+            catch (System.Exception exc)
             {
-                System.Console.WriteLine("Error");
+                MessageBox.Show(string.Format("An error occurred: {0}", exc.Message));
             }    
         }
 
