@@ -56,7 +56,7 @@ namespace Bestellsoftware
             this.tb_change_brater = new System.Windows.Forms.TextBox();
             this.gb_gerichte_liste_01 = new System.Windows.Forms.GroupBox();
             this.lbl_preis = new System.Windows.Forms.Label();
-            this.btn_test_02 = new System.Windows.Forms.Button();
+            this.btn_abschließen = new System.Windows.Forms.Button();
             this.lb_bestellung_anzeige_01 = new System.Windows.Forms.ListBox();
             this.tabControl1.SuspendLayout();
             this.tp_starters.SuspendLayout();
@@ -488,7 +488,7 @@ namespace Bestellsoftware
             // 
             this.gb_gerichte_liste_01.BackColor = System.Drawing.SystemColors.ControlLight;
             this.gb_gerichte_liste_01.Controls.Add(this.lbl_preis);
-            this.gb_gerichte_liste_01.Controls.Add(this.btn_test_02);
+            this.gb_gerichte_liste_01.Controls.Add(this.btn_abschließen);
             this.gb_gerichte_liste_01.Controls.Add(this.lb_bestellung_anzeige_01);
             this.gb_gerichte_liste_01.Location = new System.Drawing.Point(1266, 45);
             this.gb_gerichte_liste_01.Name = "gb_gerichte_liste_01";
@@ -507,18 +507,18 @@ namespace Bestellsoftware
             this.lbl_preis.TabIndex = 8;
             this.lbl_preis.Text = "Preis :";
             // 
-            // btn_test_02
+            // btn_abschließen
             // 
-            this.btn_test_02.AutoSize = true;
-            this.btn_test_02.BackColor = System.Drawing.SystemColors.ActiveCaption;
-            this.btn_test_02.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btn_test_02.Location = new System.Drawing.Point(33, 723);
-            this.btn_test_02.Name = "btn_test_02";
-            this.btn_test_02.Size = new System.Drawing.Size(299, 39);
-            this.btn_test_02.TabIndex = 7;
-            this.btn_test_02.Text = "Bestellung Abschließen";
-            this.btn_test_02.UseVisualStyleBackColor = false;
-            this.btn_test_02.Click += new System.EventHandler(this.btn_test_02_Click);
+            this.btn_abschließen.AutoSize = true;
+            this.btn_abschließen.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.btn_abschließen.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_abschließen.Location = new System.Drawing.Point(33, 723);
+            this.btn_abschließen.Name = "btn_abschließen";
+            this.btn_abschließen.Size = new System.Drawing.Size(299, 39);
+            this.btn_abschließen.TabIndex = 7;
+            this.btn_abschließen.Text = "Bestellung Abschließen";
+            this.btn_abschließen.UseVisualStyleBackColor = false;
+            this.btn_abschließen.Click += new System.EventHandler(this.btn_abschließen_Click);
             // 
             // lb_bestellung_anzeige_01
             // 
@@ -569,7 +569,7 @@ namespace Bestellsoftware
         private System.Windows.Forms.TabPage tp_starters;
         private System.Windows.Forms.GroupBox gb_gerichte_liste_01;
         private System.Windows.Forms.ListBox lb_bestellung_anzeige_01;
-        private System.Windows.Forms.Button btn_test_02;
+        private System.Windows.Forms.Button btn_abschließen;
         private System.Windows.Forms.Label lbl_preis;
         private System.Windows.Forms.FlowLayoutPanel flp_starters;
         private System.Windows.Forms.Panel panel134;

@@ -158,8 +158,7 @@ namespace Bestellsoftware
             preis_anzeigen();
         }
 
-        [Obsolete]
-        private void btn_test_02_Click(object sender, EventArgs e)
+        private void btn_abschließen_Click(object sender, EventArgs e)
         {
             tf_settings.order[tf_local.order_number].order_info.order_date = DateTime.Now.ToString("dd.MM.yyyy");    
             tf_settings.order[tf_local.order_number].order_info.order_time = DateTime.Now.ToString("HH:mm");

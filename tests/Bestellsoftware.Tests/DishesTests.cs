@@ -125,7 +125,7 @@ namespace Bestellsoftware.Tests
             App.quantity(form, "pnl_main_3", 2);
             App.quantity(form, "pnl_sauce_4", 1);
 
-            App.find<Button>(form, "btn_test_02").PerformClick();
+            App.find<Button>(form, "btn_abschließen").PerformClick();
 
             ListViewItem row = App.find<ListView>(ShowListeBestellungen.Instance, "lv_bestellungen").Items.Cast<ListViewItem>().Last();
             Assert.Equal(new[] { "1", "Erika Müller", "Köln", "Liefern", "Sobald Fertig", "17,50 €" },
@@ -157,7 +157,7 @@ namespace Bestellsoftware.Tests
             Delivery_dishes form = App.dishes(main);
             App.quantity(form, "pnl_starter_2", 1);
 
-            App.find<Button>(form, "btn_test_02").PerformClick();
+            App.find<Button>(form, "btn_abschließen").PerformClick();
 
             // The slip waits in the listener's backlog and the socket's buffer.
             byte[] slip;

@@ -27,7 +27,7 @@ namespace Bestellsoftware.Tests
             // A finished order makes the PDF folder C:\Elmeza\Bestellsoftware\Bestellungen.
             Delivery_dishes form = App.dishes(main);
             App.quantity(form, "pnl_starter_1", 1);
-            App.find<Button>(form, "btn_test_02").PerformClick();
+            App.find<Button>(form, "btn_abschließen").PerformClick();
             form = App.dishes(main);
             App.tab(form, "tp_main");
             App.quantity(form, "pnl_main_5", 1);
