@@ -25,10 +25,9 @@ namespace Bestellsoftware
         /// </summary>
         private DataView dv;
         /// <summary>
-        /// Holds the ID (list column 5) of the last clicked row, not a column index. edit_SQL uses
-        /// it in its WHERE clause.
+        /// The ID (list column 5) of the last clicked row. edit_SQL uses it in its WHERE clause.
         /// </summary>
-        private int selected_col;
+        private int selected_id;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel_data2;
         private System.Windows.Forms.TextBox tb_ort;
@@ -62,8 +61,8 @@ namespace Bestellsoftware
         private System.Windows.Forms.CheckBox cb_sobaldFertig;
         private System.Windows.Forms.CheckBox cb_lieferzeit;
         /// <summary>
-        /// 0 means "Sobald Fertig". 1 means tb_uhrzeit holds the chosen clock time. button3_Click
-        /// reads it to decide which of the two goes into the order.
+        /// 0 means "Sobald Fertig". 1 means tb_uhrzeit holds the chosen clock time.
+        /// btn_weiter_Click reads it to decide which of the two goes into the order.
         /// </summary>
         private int used_time = 0;
         private System.ComponentModel.IContainer components = null;
@@ -91,7 +90,7 @@ namespace Bestellsoftware
             tf_settings.order[tf_local.order_number].order_info.l_a = "Liefern";
             used_time = 0;
         }
-        private void button3_Click(object sender, EventArgs e)
+        private void btn_weiter_Click(object sender, EventArgs e)
         {
             // Reverses the one-based display, so "5" selects index 4. Text that is not a whole
             // number makes Convert.ToInt32 throw a FormatException.
@@ -317,12 +316,9 @@ namespace Bestellsoftware
                 n_new = (Convert.ToInt32(lvItem.SubItems[5].Text)) + 1;
             }
             
-            string strConnString = null;
-            strConnString = tf_settings.sql.connection_string;
-            string strSQL = "SELECT * FROM [" + tf_settings.sql.database + "].[dbo].[" + tf_settings.sql.table + "]";
+            string strConnString = tf_settings.sql.connection_string;
 
             SqlConnection conn = new SqlConnection(strConnString);
-            SqlCommand com = new SqlCommand(strSQL, conn);
             SqlDataAdapter adap = new SqlDataAdapter();
 
             // VALUES has no column list, so the parameter order must match the table's column
@@ -348,12 +344,9 @@ namespace Bestellsoftware
         }
         private void edit_SQL(int id)
         {
-            string strConnString = null;
-            strConnString = tf_settings.sql.connection_string;
-            string strSQL = "SELECT * FROM [" + tf_settings.sql.database + "].[dbo].[" + tf_settings.sql.table + "]";
+            string strConnString = tf_settings.sql.connection_string;
 
             SqlConnection conn = new SqlConnection(strConnString);
-            SqlCommand com = new SqlCommand(strSQL, conn);
             SqlDataAdapter adap = new SqlDataAdapter();
 
             // The adapter's InsertCommand slot only holds this UPDATE. It is executed directly,
@@ -379,8 +372,7 @@ namespace Bestellsoftware
         }
         private void delete_SQL(int id)
         {
-            string strConnString = null;
-            strConnString = tf_settings.sql.connection_string;
+            string strConnString = tf_settings.sql.connection_string;
             // SqlException derives from SystemException, so database errors end in a message box
             // here. The caller still reloads afterwards.
             try
@@ -403,8 +395,7 @@ namespace Bestellsoftware
         }
         internal static void get_SQL(DataTable _dt)
         {
-            string strConnString = null;
-            strConnString = tf_settings.sql.connection_string;
+            string strConnString = tf_settings.sql.connection_string;
 
             using (SqlConnection conn = new SqlConnection(strConnString))
             {
@@ -458,8 +449,8 @@ namespace Bestellsoftware
                 {
                     ListViewItem item = info.Item;
                     info.Item.Selected = true;
-                    // selected_col takes the ID from SubItems[5] of the clicked row.
-                    selected_col = Convert.ToInt32(item.SubItems[5].Text);
+                    // selected_id takes the ID from SubItems[5] of the clicked row.
+                    selected_id = Convert.ToInt32(item.SubItems[5].Text);
                     cm.Show(this.listView1, e.Location);
                 }
             }
@@ -470,7 +461,7 @@ namespace Bestellsoftware
                 {
                     ListViewItem item = info.Item;
                     info.Item.Selected = true;
-                    selected_col = Convert.ToInt32(item.SubItems[5].Text);
+                    selected_id = Convert.ToInt32(item.SubItems[5].Text);
                     // A left click loads the row into Main's address panel and shows its note,
                     // without touching the search fields.
                     SQLausgewählt();
@@ -493,15 +484,13 @@ namespace Bestellsoftware
         }
         private void SQLlöschen_Click(object sender, EventArgs e)
         {
-            Console.WriteLine($"Löschen {selected_col}");
+            Console.WriteLine($"Löschen {selected_id}");
             ListViewItem item = listView1.SelectedItems[0];
 
-            DialogResult erg;
-
-            erg = MessageBox.Show("Wollen Sie die Daten wirklich löschen?\n", "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult erg = MessageBox.Show("Wollen Sie die Daten wirklich löschen?\n", "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (erg == DialogResult.Yes)
             {
-                // The ID is read from the row itself rather than from selected_col, although both
+                // The ID is read from the row itself rather than from selected_id, although both
                 // come from column 5.
                 delete_SQL(Convert.ToInt32(item.SubItems[5].Text));
 
@@ -538,7 +527,7 @@ namespace Bestellsoftware
             // with the phone-number filter. This line clears that filter.
             dv.RowFilter = null;
             populateListView(dv);
-            edit_SQL(selected_col);
+            edit_SQL(selected_id);
 
             reload_SQL();
             dv = new DataView(Main.Instance.DT);
@@ -621,8 +610,7 @@ namespace Bestellsoftware
             cb_lieferzeit.Checked = false;
             cb_uhrzeit.Checked = true;
 
-            System.DateTime aktuell = System.DateTime.Now;
-            System.DateTime result = aktuell.AddMinutes(45);
+            DateTime result = DateTime.Now.AddMinutes(45);
             // The default is now plus 45 minutes, in 24-hour format. 18:20 gives 19:05, and 23:30
             // gives 00:15 with no date.
             tb_uhrzeit.Text = $"{result:HH:mm}";
@@ -686,8 +674,7 @@ namespace Bestellsoftware
             // it.
             tb_lieferzeit.Text = "45";
 
-            System.DateTime aktuell = System.DateTime.Now;
-            System.DateTime result = aktuell.AddMinutes(45);
+            DateTime result = DateTime.Now.AddMinutes(45);
             tb_uhrzeit.Text = $"{result:HH:mm}";
 
             used_time = 1;
@@ -705,8 +692,7 @@ namespace Bestellsoftware
             // lines below then overwrite it with now plus 45 minutes.
             tb_lieferzeit.Text = "";
 
-            System.DateTime aktuell = System.DateTime.Now;
-            System.DateTime result = aktuell.AddMinutes(45);
+            DateTime result = DateTime.Now.AddMinutes(45);
             tb_uhrzeit.Text = $"{result:HH:mm}";
 
             used_time = 1;
@@ -727,8 +713,7 @@ namespace Bestellsoftware
                 lieferzeit = 0;
             }
 
-            System.DateTime aktuell = System.DateTime.Now;
-            System.DateTime result = aktuell.AddMinutes(lieferzeit);
+            DateTime result = DateTime.Now.AddMinutes(lieferzeit);
             tb_uhrzeit.Text = $"{result:HH:mm}";
         }
 
@@ -932,7 +917,7 @@ namespace Bestellsoftware
             this.btn_weiter.TabIndex = 21;
             this.btn_weiter.Text = "Weiter";
             this.btn_weiter.UseVisualStyleBackColor = true;
-            this.btn_weiter.Click += new System.EventHandler(this.button3_Click);
+            this.btn_weiter.Click += new System.EventHandler(this.btn_weiter_Click);
             // 
             // panel_data3
             // 
