@@ -892,16 +892,14 @@ namespace Bestellsoftware
                 // StreamWriter(Stream) writes UTF-8 without a byte order mark, so umlauts in names
                 // go out as two bytes each.
                 StreamWriter writer = new StreamWriter(client.GetStream());
-                StreamReader reader = new StreamReader(client.GetStream());
 
-                byte[] Begin = new byte[] { 0x1D, 0x21, 0x11 };
-                byte[] begin = new byte[] { 0x1D, 0x42, 0x01 };
-                byte[] end = new byte[] { 0x1D, 0x42, 0x00 };
-                byte[] Cut = new byte[] { 0x1B, 0x69 };
-                byte[] Begin_small = new byte[] { 0x1B, 0x45, 0x01 };
-                byte[] end_small = new byte[] { 0x1B, 0x45, 0x00 };
+                byte[] double_size = new byte[] { 0x1D, 0x21, 0x11 };
+                byte[] reverse_on = new byte[] { 0x1D, 0x42, 0x01 };
+                byte[] reverse_off = new byte[] { 0x1D, 0x42, 0x00 };
+                byte[] cut = new byte[] { 0x1B, 0x69 };
+                byte[] bold_off = new byte[] { 0x1B, 0x45, 0x00 };
                 byte[] align_middle = new byte[] { 0x1B, 0x61, 0x01 };
-                byte[] align_leftOut = new byte[] { 0x1B, 0x61, 0x00 };
+                byte[] align_left = new byte[] { 0x1B, 0x61, 0x00 };
                 string marker = "--------------------";
                 string take_out = "Ausser Haus";
                 // The slip uses the same 1-based number as the order list and the PDF folder.
@@ -914,9 +912,9 @@ namespace Bestellsoftware
                 // Raw command bytes go straight to BaseStream and bypass the StreamWriter buffer.
                 // Each text write is therefore flushed before the next raw write, so text and
                 // commands reach the printer in the order written.
-                writer.BaseStream.Write(end_small, 0, end_small.Length);
+                writer.BaseStream.Write(bold_off, 0, bold_off.Length);
                 writer.Flush();
-                writer.BaseStream.Write(Begin, 0, Begin.Length);
+                writer.BaseStream.Write(double_size, 0, double_size.Length);
                 writer.Flush();
                 writer.BaseStream.Write(align_middle, 0, align_middle.Length);
                 writer.Flush();
@@ -924,7 +922,7 @@ namespace Bestellsoftware
                 writer.Flush();
                 writer.WriteLine(marker);
                 writer.Flush();
-                writer.BaseStream.Write(align_leftOut, 0, align_leftOut.Length);
+                writer.BaseStream.Write(align_left, 0, align_left.Length);
                 writer.Flush();
                 writer.WriteLine(order_number);
                 writer.Flush();
@@ -940,7 +938,7 @@ namespace Bestellsoftware
                 writer.Flush();
                 writer.WriteLine(marker);
                 writer.Flush();
-                writer.BaseStream.Write(align_leftOut, 0, align_leftOut.Length);
+                writer.BaseStream.Write(align_left, 0, align_left.Length);
                 writer.Flush();
 
                 // Packaging counts come from tf_local, not from the order, and are indexed against
@@ -952,17 +950,16 @@ namespace Bestellsoftware
                     {
                         if (tf_local.coldPackaging[i] > 1)
                         {
-                            // Counts above 1 are sent with the begin command before and the end
-                            // command after the count. Counts of exactly 1 go out as one plain
-                            // line.
+                            // A count above 1 is printed white on black, and the name follows
+                            // plainly. Counts of exactly 1 go out as one plain line.
                             string number = (tf_local.coldPackaging[i] + " x");
                             string name = " " + tf_settings.dish_data.packaging.cold_names[i] + "\n";
 
-                            writer.BaseStream.Write(begin, 0, begin.Length);
+                            writer.BaseStream.Write(reverse_on, 0, reverse_on.Length);
                             writer.Flush();
                             writer.Write(number);
                             writer.Flush();
-                            writer.BaseStream.Write(end, 0, end.Length);
+                            writer.BaseStream.Write(reverse_off, 0, reverse_off.Length);
                             writer.Flush();
                             // name already ends in "\n" and WriteLine adds a line break of its
                             // own. Each packaging entry is therefore followed by an empty line,
@@ -984,8 +981,8 @@ namespace Bestellsoftware
                 writer.WriteLine();
                 writer.WriteLine();
                 writer.Flush();
-                // Cut is sent last, after all text and the empty lines have been flushed.
-                writer.BaseStream.Write(Cut, 0, Cut.Length);
+                // The cut is sent last, after all text and the empty lines have been flushed.
+                writer.BaseStream.Write(cut, 0, cut.Length);
                 writer.Flush();
 
                 writer.Close();
