@@ -16,8 +16,6 @@ namespace Bestellsoftware
         //Import config data as a file
         public void ImportConfigData()
         {
-            string path = string.Empty;
-            string currentfile;
             using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
                 openFileDialog.InitialDirectory = "c:\\";
@@ -27,9 +25,7 @@ namespace Bestellsoftware
 
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    currentfile = openFileDialog.FileName;
-                    Stream fileStream = openFileDialog.OpenFile();
-                    using (FileStream xmlStream = (FileStream)fileStream)
+                    using (Stream xmlStream = openFileDialog.OpenFile())
                     {
                         XmlSerializer SerializerObj = new XmlSerializer(typeof(Main.allData));
 
@@ -51,7 +47,7 @@ namespace Bestellsoftware
             if (saveFile.ShowDialog() != DialogResult.OK) return;
             try
             {
-                using (FileStream fs = (FileStream)saveFile.OpenFile())
+                using (Stream fs = saveFile.OpenFile())
                 {
                     XmlSerializer writer =
                         new XmlSerializer(Main.Instance.myData.GetType());
