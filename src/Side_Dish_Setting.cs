@@ -36,17 +36,17 @@ namespace Bestellsoftware
         /// stays ticked. It only looks two levels deep, at panel → child, which matches the rows
         /// built in load_side_dish.
         /// </summary>
-        private void EnableControls(Control flp, int number)
+        private void uncheck_others(Control flp, int number)
         {
             foreach (Control c in flp.Controls)
             {
                 foreach (Control c2 in c.Controls)
                 {
-                    if (c2 is MyCheckBox)
+                    if (c2 is MyCheckBox chk)
                     {
-                        if (((MyCheckBox)c2).number != number)
+                        if (chk.number != number)
                         {
-                            ((MyCheckBox)c2).Checked = false;
+                            chk.Checked = false;
                         }
                     }
                 }
@@ -60,7 +60,7 @@ namespace Bestellsoftware
 
         /// <summary>
         /// Hooked to Click rather than CheckedChanged, so the Checked changes made in
-        /// EnableControls do not call this handler again. Unticking the only ticked box leaves none
+        /// uncheck_others do not call this handler again. Unticking the only ticked box leaves none
         /// ticked, which saves as no side dish.
         /// </summary>
         private void chk_click(object sender, EventArgs e)
@@ -74,7 +74,7 @@ namespace Bestellsoftware
 
             if (chk.Checked)
             {
-                EnableControls(flp, chk.number);
+                uncheck_others(flp, chk.number);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Bestellsoftware
                 side_dish_show_chk.Checked = false;
                 side_dish_show_chk.Size = new Size(35, 35);
                 side_dish_show_chk.Location = new System.Drawing.Point(300, 10);
-                // Matched by EnableControls to find the box that stays ticked.
+                // Matched by uncheck_others to find the box that stays ticked.
                 side_dish_show_chk.number = i;
                 side_dish_show_chk.Click += new EventHandler(chk_click);
                 // Checked changes made while loading also raise this event.
@@ -196,8 +196,8 @@ namespace Bestellsoftware
         /// </summary>
         private void save_side_dish_data()
         {
-            // Counts unticked rows; the count equals the row count only when nothing is ticked.
-            int i2 = 0;
+            // The count equals the row count only when nothing is ticked.
+            int unchecked_rows = 0;
 
             for (int i = 1; i <= tf_sizes.side_dish; i++)
             {
@@ -229,11 +229,11 @@ namespace Bestellsoftware
                 }
                 else
                 {
-                    i2++;
+                    unchecked_rows++;
                 }
             }
             // Also true when there are no rows at all (0 == 0), which stores no side dish.
-            if (i2 == tf_sizes.side_dish)
+            if (unchecked_rows == tf_sizes.side_dish)
             {
                 if (variant == "starters")
                 {
